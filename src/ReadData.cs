@@ -693,7 +693,7 @@ namespace Sango7
                     _baData[startIndex + 1] = ( byte )( ( 0x80 * v - v2 * value ) * 0x100 / value );
                     if ( value >= 0x10000 )
                     {
-                        _baData[startIndex] = ( byte )( ( v * 0x80 - v2 * value - _baData[startIndex + 1] * value / 0x100 ) * ( 0x10000 / value ) );
+                        _baData[startIndex] = ( byte )( ( v * 0x80 - v2 * value - _baData[startIndex + 1] * value / 0x100 ) * 0x10000 / value );
                     }
                     else
                     {

@@ -185,4 +185,48 @@ namespace Sango7
         拒馬槍 = 52,
         滾檑台 = 68
     }
+    /// <summary>
+    /// 物品種類：五種武器在前，其後為馬、道具、兵符、陣法書、鍛造書、消耗品
+    /// </summary>
+    public enum ItemType
+    {
+        劍 = 1,
+        扇,
+        刀,
+        槍,
+        弓,
+        馬,
+        道具,
+        兵符,
+        陣法書,
+        鍛造書,
+        消耗品
+    }
+    /// <summary>
+    /// 物品編號 1 到 ReadData.ITEM_LEN；沒有名稱的編號以數字顯示
+    /// </summary>
+    public enum Item
+    {
+        泫子 = 238,
+        望書 = 248,
+        鬼眼鏡 = 284
+    }
+    /// <summary>
+    /// 武將編號；沒有名稱的編號以數字顯示
+    /// </summary>
+    public enum Name
+    {
+    }
+    /// <summary>
+    /// 官職 0 到 ReadData.RANK_COUNT - 1；沒有名稱的值以數字顯示
+    /// </summary>
+    public enum Rank
+    {
+    }
+    /// <summary>
+    /// 種族 0 到 ReadData.RACE_LEN - 1；沒有名稱的值以數字顯示
+    /// </summary>
+    public enum Race
+    {
+    }
 }

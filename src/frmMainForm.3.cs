@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using SAGO7;
 using System.Drawing;
 using System.Runtime.Serialization.Formatters.Binary;
 namespace Sango7
