@@ -146,6 +146,27 @@ namespace Sango7.Tests
         }
 
         [Fact]
+        public void ClosingWithUnsavedChangesAsksFirst()
+        {
+            string path = sample();
+            frmMainForm form = Open(path);
+            select(form, 0);
+            Field<NumericUpDown>(form, "nudMight").Value = 99;
+            Raise(form, "btnSure_Click", null);
+            WhenShown<Form>(question => question.DialogResult = DialogResult.Cancel);
+            form.Close();
+            Assert.False(form.IsDisposed);
+            WhenShown<Form>(question => question.DialogResult = DialogResult.Yes);
+            Raise(form, "msMainFileExit_Click", null);
+            Assert.True(form.IsDisposed);
+            using (frmMainForm again = Open(path))
+            {
+                select(again, 0);
+                Assert.Equal(99, Field<NumericUpDown>(again, "nudMight").Value);
+            }
+        }
+
+        [Fact]
         public void ChangedProficiencyIsWrittenByApply()
         {
             string path = sample();

@@ -76,7 +76,7 @@ namespace Sango7.Tests
             timer.Interval = 50;
             timer.Tick += delegate
             {
-                T dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                T dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && !(f is frmMainForm));
                 if (dialog != null)
                 {
                     timer.Dispose();
