@@ -440,7 +440,7 @@ namespace Sango7
             // A negative key, or a key below 1000, gives an index under 1 and is rejected.
             int index = temp / 1000, value = temp % 1000;
             if (index > data.Count || index < 1)
-                throw new ArgumentException("Value of \"key\" is over the range.", key);
+                throw new ArgumentException("Value of \"key\" is over the range.", "key");
             // True only when every bit of the mask is set. Mask 0 is always true, and a mask above
             // 255 is always false because a byte cannot hold it.
             return (data[index - 1] & value) == value;

@@ -610,9 +610,9 @@ namespace Sango7
         {
             // The reverse of getIntegerData: 10000 is written as 10 27 00 00.
             _baData[startIndex] = ( byte )( data % 0x100 );
-            _baData[startIndex + 1] = ( byte )( ( data /= 0x100 ) % 0x100 );
-            _baData[startIndex + 2] = ( byte )( ( data /= 0x100 ) % 0x100 );
-            _baData[startIndex + 3] = ( byte )( ( data /= 0x100 ) % 0x100 );
+            _baData[startIndex + 1] = ( byte )( ( data >>= 8 ) % 0x100 );
+            _baData[startIndex + 2] = ( byte )( ( data >>= 8 ) % 0x100 );
+            _baData[startIndex + 3] = ( byte )( ( data >>= 8 ) % 0x100 );
         }
 
         private int getDoubleData( int startIndex )

@@ -142,6 +142,7 @@ namespace Sango7.Tests
                 Assert.Equal(123, Field<NumericUpDown>(form, "nudMight").Value);
                 Assert.Equal(200001, Field<NumericUpDown>(form, "nudExploit").Value);
                 Assert.True(Box(form, "tcMoreSkill", "13004").Checked);
+                Assert.Equal((Rank)(-1), ((General)Field<ListBox>(form, "lbGeneral").SelectedItem).RankValue);
             }
         }
 

@@ -15,6 +15,7 @@ namespace Sango7.Tests
         public int Might = 80;
         public int Strength = 150;
         public int UniqueSkill = 216;
+        public int Rank = 7;
         public byte Knife = 30;
         public string LastName = "甲";
         public string ExtendName = "元一";
@@ -101,7 +102,7 @@ namespace Sango7.Tests
                 { ReadData.MIGHT, Data.Might }, { ReadData.INTELLIGENCE, 70 }, { ReadData.MAX_HP, 120 }, { ReadData.HP, 100 },
                 { ReadData.MAX_SP, 60 }, { ReadData.SP, 50 }, { ReadData.JUSTICE, 10 }, { ReadData.PERSONALITY, 5 },
                 { ReadData.MORALE, 90 }, { ReadData.ARM, 3 }, { ReadData.STRENGTH, Data.Strength }, { ReadData.LOYAL, 100 },
-                { ReadData.EXP, 1000 }, { ReadData.RANK, 7 }, { ReadData.WIN, 12 }, { ReadData.LOST, 3 },
+                { ReadData.EXP, 1000 }, { ReadData.RANK, Data.Rank }, { ReadData.WIN, 12 }, { ReadData.LOST, 3 },
                 { ReadData.FACE, 21 }, { ReadData.BODY, 22 }, { ReadData.UNIQUE_SKILL, Data.UniqueSkill },
                 { ReadData.SWORD, 10 }, { ReadData.FAN, 20 }, { ReadData.KINFE, Data.Knife }, { ReadData.PIKE, 40 }, { ReadData.BOW, 50 } };
             for (int i = 0; i < values.GetLength(0); i++)
@@ -240,7 +241,7 @@ namespace Sango7.Tests
         }
 
         /// <summary>
-        /// 範例存檔：三位武將（第一位有武器、座騎、道具，兵數超出畫面範圍；第二位編號大於 65535），六件物品，
+        /// 範例存檔：三位武將（第一位有武器、座騎、道具，兵數超出畫面範圍；第二位編號大於 65535，官階是 -1），六件物品，
         /// 勢力一有兩件寶物，勢力二沒有君主，勢力三的君主編號大於 65535。
         /// </summary>
         public static byte[] Sample()
@@ -248,7 +249,7 @@ namespace Sango7.Tests
             return Save(
                 new[] {
                     new Officer { Id = 1, Items = new[] { 1, 2, 3 }, Strength = 300 },
-                    new Officer { Id = 70000, Might = 60 },
+                    new Officer { Id = 70000, Might = 60, Rank = -1 },
                     new Officer { Id = 2, Items = new[] { 4 }, UniqueSkill = 0 } },
                 new[] { 42, 225, 285, 91, 600, 300 },
                 new KeyValuePair<int, int[]>(1, new[] { 5, 6 }),
