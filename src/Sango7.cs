@@ -1,4 +1,3 @@
-using System.Reflection.Emit;
 using System.Windows.Forms;
 
 namespace Sango7

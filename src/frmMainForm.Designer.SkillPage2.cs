@@ -1,7 +1,5 @@
 using System;
 using System.Drawing;
-using System.IO.Compression;
-using System.Reflection.Emit;
 using System.Windows.Forms;
 
 namespace Sango7 {

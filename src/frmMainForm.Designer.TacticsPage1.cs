@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing;
-using System.Runtime.Serialization.Formatters.Binary;
 namespace Sango7
 {
     public partial class frmMainForm : Form
