@@ -81,48 +81,66 @@ namespace Sango7
             this.btnFortifications.Click += new System.EventHandler(this.btnFortifications_Click);
             this.nudMoney.Enabled = false;
             this.nudMoney.Location = new System.Drawing.Point(630, 116);
-            int[] dMoney9999999 = { 9999999, 0, 0, 0 };
-            this.nudMoney.Maximum = new decimal(dMoney9999999);
+            this.nudMoney.Maximum = new decimal(new int[] {
+            9999999,
+            0,
+            0,
+            0});
             this.nudMoney.Name = "nudMoney";
             this.nudMoney.Size = new System.Drawing.Size(67, 22);
             this.nudMoney.TabIndex = 95;
             this.nudMoney.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudDefense.Enabled = false;
             this.nudDefense.Location = new System.Drawing.Point(734, 116);
-            int[] dDefense999 = { 999, 0, 0, 0 };
-            this.nudDefense.Maximum = new decimal(dDefense999);
+            this.nudDefense.Maximum = new decimal(new int[] {
+            999,
+            0,
+            0,
+            0});
             this.nudDefense.Name = "nudDefense";
             this.nudDefense.Size = new System.Drawing.Size(42, 22);
             this.nudDefense.TabIndex = 96;
             this.nudDefense.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudCityStrength.Enabled = false;
             this.nudCityStrength.Location = new System.Drawing.Point(643, 60);
-            int[] dCityStrength5000 = { 5000, 0, 0, 0 };
-            this.nudCityStrength.Maximum = new decimal(dCityStrength5000);
+            this.nudCityStrength.Maximum = new decimal(new int[] {
+            5000,
+            0,
+            0,
+            0});
             this.nudCityStrength.Name = "nudCityStrength";
             this.nudCityStrength.Size = new System.Drawing.Size(54, 22);
             this.nudCityStrength.TabIndex = 97;
             this.nudCityStrength.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudDevelopment.Enabled = false;
             this.nudDevelopment.Location = new System.Drawing.Point(734, 88);
-            int[] dDe999 = { 999, 0, 0, 0 };
-            this.nudDevelopment.Maximum = new decimal(dDe999);
+            this.nudDevelopment.Maximum = new decimal(new int[] {
+            999,
+            0,
+            0,
+            0});
             this.nudDevelopment.Name = "nudDevelopment";
             this.nudDevelopment.Size = new System.Drawing.Size(42, 22);
             this.nudDevelopment.TabIndex = 98;
             this.nudDevelopment.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudSupport.Enabled = false;
             this.nudSupport.Location = new System.Drawing.Point(734, 60);
-            int[] dSupport999 = { 999, 0, 0, 0 };
-            this.nudSupport.Maximum = new decimal(dSupport999);
+            this.nudSupport.Maximum = new decimal(new int[] {
+            999,
+            0,
+            0,
+            0});
             this.nudSupport.Name = "nudSupport";
             this.nudSupport.Size = new System.Drawing.Size(42, 22);
             this.nudSupport.TabIndex = 99;
             this.nudSupport.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudPopulation.Enabled = false;
             this.nudPopulation.Location = new System.Drawing.Point(630, 88);
-            int[] dPopulation9999999 = { 9999999, 0, 0, 0 };
-            this.nudPopulation.Maximum = new decimal(dPopulation9999999);
+            this.nudPopulation.Maximum = new decimal(new int[] {
+            9999999,
+            0,
+            0,
+            0});
             this.nudPopulation.Name = "nudPopulation";
             this.nudPopulation.Size = new System.Drawing.Size(67, 22);
             this.nudPopulation.TabIndex = 100;
