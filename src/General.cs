@@ -41,7 +41,7 @@ namespace Sango7
         private List<byte> _lbCharacteristic;
         private byte _bSword;
         private byte _bFan;
-        private byte _bKinfe;
+        private byte _bKnife;
         private byte _bPike;
         private byte _bBow;
         private int _iUSkill;
@@ -72,7 +72,7 @@ namespace Sango7
             List<byte> Tactics,
             List<byte> Strategy,
             List<byte> Characteristic,
-            byte Sword, byte Fan, byte Kinfe, byte Pike, byte Bow,
+            byte Sword, byte Fan, byte Knife, byte Pike, byte Bow,
             int UniqueSkill,
             Race RaceType,
             int ItemCount,
@@ -106,7 +106,7 @@ namespace Sango7
             _lbTactics = Tactics;
             _lbStrategy = Strategy;
             _lbCharacteristic = Characteristic;
-            _bSword = Sword; _bFan = Fan; _bKinfe = Kinfe; _bPike = Pike; _bBow = Bow;
+            _bSword = Sword; _bFan = Fan; _bKnife = Knife; _bPike = Pike; _bBow = Bow;
             _iUSkill = UniqueSkill;
             _rRace = RaceType;
             _iItemCount = ItemCount;
@@ -332,10 +332,10 @@ namespace Sango7
             set { _bFan = value; }
         }
 
-        public byte Kinfe
+        public byte Knife
         {
-            get { return _bKinfe; }
-            set { _bKinfe = value; }
+            get { return _bKnife; }
+            set { _bKnife = value; }
         }
 
         public byte Pike

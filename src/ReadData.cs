@@ -140,27 +140,27 @@ namespace Sango7
         public const int CHARACTERISTIC = 674;
 
         /// <summary>
-        /// 刀劍適性 - UINT
+        /// 劍適性 - UINT
         /// </summary>
         public const int SWORD = 726;
 
         /// <summary>
-        /// 槍戟適性 - UINT
+        /// 扇適性 - UINT
         /// </summary>
         public const int FAN = 730;
 
         /// <summary>
-        /// 弓弩適性 - UINT
+        /// 刀適性 - UINT
         /// </summary>
-        public const int KINFE = 734;
+        public const int KNIFE = 734;
 
         /// <summary>
-        /// 長柄適性 - UINT
+        /// 槍適性 - UINT
         /// </summary>
         public const int PIKE = 738;
 
         /// <summary>
-        /// 騎兵適性 - UINT
+        /// 弓適性 - UINT
         /// </summary>
         public const int BOW = 742;
 
@@ -470,7 +470,7 @@ namespace Sango7
               , UsableArm, Array, Skill, Tactics, Strategy, Characteristic
               , _baData[startIndex + SWORD]
               , _baData[startIndex + FAN]
-              , _baData[startIndex + KINFE]
+              , _baData[startIndex + KNIFE]
               , _baData[startIndex + PIKE]
               , _baData[startIndex + BOW]
               , getIntegerData( startIndex + UNIQUE_SKILL )
@@ -537,7 +537,7 @@ namespace Sango7
 
             setIntegerData( startIndex + SWORD , Data.Sword );
             setIntegerData( startIndex + FAN , Data.Fan );
-            setIntegerData( startIndex + KINFE , Data.Kinfe );
+            setIntegerData( startIndex + KNIFE , Data.Knife );
             setIntegerData( startIndex + PIKE , Data.Pike );
             setIntegerData( startIndex + BOW , Data.Bow );
 

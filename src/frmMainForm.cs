@@ -270,7 +270,7 @@ namespace Sango7
             btnItem.Enabled = g.Item != null;
             setValue(nudSword, g.Sword);
             setValue(nudFan, g.Fan);
-            setValue(nudKnife, g.Kinfe);
+            setValue(nudKnife, g.Knife);
             setValue(nudPike, g.Pike);
             setValue(nudBow, g.Bow);
             int skill = g.UniqueSkill % 100 - 1;
@@ -338,7 +338,7 @@ namespace Sango7
             {
                 case "1": _gShow.Sword = value; break;
                 case "2": _gShow.Fan = value; break;
-                case "3": _gShow.Kinfe = value; break;
+                case "3": _gShow.Knife = value; break;
                 case "4": _gShow.Pike = value; break;
                 case "5": _gShow.Bow = value; break;
             }

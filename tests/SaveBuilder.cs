@@ -104,7 +104,7 @@ namespace Sango7.Tests
                 { ReadData.MORALE, 90 }, { ReadData.ARM, 3 }, { ReadData.STRENGTH, Data.Strength }, { ReadData.LOYAL, 100 },
                 { ReadData.EXP, 1000 }, { ReadData.RANK, Data.Rank }, { ReadData.WIN, 12 }, { ReadData.LOST, 3 },
                 { ReadData.FACE, 21 }, { ReadData.BODY, 22 }, { ReadData.UNIQUE_SKILL, Data.UniqueSkill },
-                { ReadData.SWORD, 10 }, { ReadData.FAN, 20 }, { ReadData.KINFE, Data.Knife }, { ReadData.PIKE, 40 }, { ReadData.BOW, 50 } };
+                { ReadData.SWORD, 10 }, { ReadData.FAN, 20 }, { ReadData.KNIFE, Data.Knife }, { ReadData.PIKE, 40 }, { ReadData.BOW, 50 } };
             for (int i = 0; i < values.GetLength(0); i++)
             {
                 set(start + values[i, 0], values[i, 1]);
