@@ -543,9 +543,8 @@ namespace Sango7
 
             setIntegerData( startIndex + UNIQUE_SKILL , Data.UniqueSkill );
 
-            // 74 is the RACE offset. Only one byte is written, matching the single byte that is
-            // read.
-            _baData[startIndex + 74] = ( byte )Data.RaceType;
+            // Only one byte is written, matching the single byte that is read.
+            _baData[startIndex + RACE] = ( byte )Data.RaceType;
 
             // Equipment codes go into each item's own record, not into the general's record. Empty
             // slots are left untouched.
@@ -770,7 +769,7 @@ namespace Sango7
         {
             // StartIndex is moved as it goes. It first lands on ITEM, and each count found sets
             // how far the next marker search skips: the count words plus one.
-            int orderNo = getIntegerData( StartIndex + 5 );
+            int orderNo = getIntegerData( StartIndex + NATION_INDEX );
 
             //取得持有道具數
             int itemCount = getDoubleData( StartIndex = StartIndex + ITEM );
@@ -780,7 +779,7 @@ namespace Sango7
                 // Skips past the current array before searching. The new count sits 9 bytes after
                 // the marker found.
                 StartIndex = FindMark( StartIndex + ( itemCount + 1 ) * 4 );
-                itemCount = getIntegerData( StartIndex = StartIndex + 9 );
+                itemCount = getIntegerData( StartIndex = StartIndex + NATION_ITEM_COUNT );
             }
             //取得持有道具陣列
             List<int> items = new List<int>( getIntegerData( StartIndex ) );
@@ -839,7 +838,7 @@ namespace Sango7
         /// </summary>
         public Building ReadBuilding( ref int StartIndex )
         {
-            int orderNo = getIntegerData( StartIndex + 5 );
+            int orderNo = getIntegerData( StartIndex + CITY_INDEX );
 
             //取得持有道具數
             int itemCount = getIntegerData( StartIndex = StartIndex + ITEM );

@@ -13,15 +13,15 @@ namespace Sango7
     public class frmSelectItem : System.Windows.Forms.Form
     {
         /// <summary>
-        /// The item list is built once and shared by every instance. It holds codes 1 to 850, which
-        /// matches ReadData.ITEM_LEN, minus the three codes skipped below.
+        /// The item list is built once and shared by every instance. It holds codes 1 to
+        /// ReadData.ITEM_LEN, minus the three codes skipped below.
         /// </summary>
         static frmSelectItem( )
         {
             _lid = new List<ItemData>( );
-            for ( int i = 1 ; i < 851 ; i++ )
+            for ( int i = 1 ; i <= ReadData.ITEM_LEN ; i++ )
             {
-                if ( 238 == i || 248 == i || 284 == i ) continue; // 跳過泫子、望書、鬼眼鏡
+                if ( ( int )Item.泫子 == i || ( int )Item.望書 == i || ( int )Item.鬼眼鏡 == i ) continue;
                 _lid.Add( new ItemData( ( Item )i ) );
             }
         }
