@@ -90,9 +90,6 @@ namespace Sango7
             _iJustice = Justice; _iPersonality = Personality; _iMorale = Morale;
             _armArm = NowArm;
             _iStrength = Strength;
-            _sExtendName = ExtendName;
-            _sLastName = LastName;
-            _sName = this.Name;
             _bMale = Male;
             _iBody = Body; _iFace = Face;
             _iWin = Win; _iLost = Lost;

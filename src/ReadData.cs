@@ -592,7 +592,7 @@ namespace Sango7
             // The length byte is at offset 5 and the text starts at offset 9, decoded with code
             // page 950 (Big5). The caret moves only len + 1 bytes; that only has to pass the
             // current marker so the next findText finds the following one.
-            int len = ( int )_baData[startIndex + 5];
+            int len = _baData[startIndex + 5];
             string name = Encoding.GetEncoding( 950 ).GetString( _baData , startIndex + 9 , len );
             startIndex += len + 1;
             return name;
@@ -602,7 +602,7 @@ namespace Sango7
         {
             // Little-endian 32-bit. For example, bytes 10 27 00 00 give 10000. A top byte of 0x80
             // or more overflows into a negative int, since the arithmetic is unchecked.
-            return ( int )_baData[iStartIndex] + _baData[iStartIndex + 1] * 0x100 + _baData[iStartIndex + 2] * 0x10000 + _baData[iStartIndex + 3] * 0x1000000;
+            return _baData[iStartIndex] + _baData[iStartIndex + 1] * 0x100 + _baData[iStartIndex + 2] * 0x10000 + _baData[iStartIndex + 3] * 0x1000000;
         }
 
         private void setIntegerData( int startIndex , int data )
@@ -826,7 +826,7 @@ namespace Sango7
         /// <returns></returns>
         private int getIntegerJustTwoByte( int startIndex )
         {
-            return ( int )_baData[startIndex] + _baData[startIndex + 4] * 0x100;
+            return _baData[startIndex] + _baData[startIndex + 4] * 0x100;
         }
         #endregion
 
@@ -850,7 +850,6 @@ namespace Sango7
                 StartIndex = FindMark( StartIndex = ( StartIndex + 13 ) );
             }
 
-            int newStartIndex = StartIndex;
             List<Fortifications> fortifications = new List<Fortifications>( 10 );
             // Reads slots 0 to 4 and 6 to 10, giving ten entries. Slot 5 is skipped by the extra
             // i++. Only the low byte of each 4-byte slot is read.
@@ -861,10 +860,10 @@ namespace Sango7
                     i++;
                 }
 
-                fortifications.Add( ( Fortifications )( int )_baData[StartIndex + FORTIFICATIONS + i * 4] );
+                fortifications.Add( ( Fortifications )_baData[StartIndex + FORTIFICATIONS + i * 4] );
             }
 
-            return new Building( newStartIndex , ( City )orderNo , itemCount
+            return new Building( StartIndex , ( City )orderNo , itemCount
                 , getIntegerData( StartIndex + POPULATION )
                 , getIntegerData( StartIndex + SUPPORT )
                 , getIntegerData( StartIndex + MONEY )

@@ -49,7 +49,7 @@ namespace Sango7
         /// </summary>
         private void SelectItem_Load( object sender, EventArgs e )
         {
-            if ( _bAll == true )
+            if ( _bAll )
             {
                 int index = 0;
                 cobType.Visible = true;
@@ -136,7 +136,7 @@ namespace Sango7
             {
                 int index = startIndex + i;
                 if ( index > count - 1 ) index -= count;
-                if ( ( ( ItemData )lbItem.Items[index] ).ToString( ).StartsWith( tbFind.Text ) )
+                if ( lbItem.Items[index].ToString( ).StartsWith( tbFind.Text ) )
                 {
                     lbItem.SelectedIndex = index;
                     return;
