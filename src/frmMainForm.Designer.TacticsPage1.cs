@@ -10,7 +10,6 @@ namespace Sango7
         /// </summary>
         private void InitializeComponentPart6()
         {
-            #region Controls:Skill實現 ...
             this.cbSkill254.Size = new System.Drawing.Size(84, 24);
             this.cbSkill254.TabIndex = 153;
             this.cbSkill254.Tag = "39128";
@@ -357,8 +356,6 @@ namespace Sango7
             this.cbSkill215.Text = "奧汀大將軍";
             this.cbSkill215.MouseLeave += new System.EventHandler(this.cb_MouseLeave);
             this.cbSkill215.MouseMove += new System.Windows.Forms.MouseEventHandler(this.cbSkill_MouseMove);
-            #endregion
-            #region Controls:三國戰紀的組合技實現 ...
             // 
             // tcMoreTactics
             // 
@@ -1308,7 +1305,6 @@ namespace Sango7
             this.cbTactics089.Location = new System.Drawing.Point(527, 95);
             this.cbTactics089.Name = "cbTactics089";
             this.cbTactics089.Size = new System.Drawing.Size(72, 24);
-            #endregion
         }
     }
 }
